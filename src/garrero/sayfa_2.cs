@@ -1,0 +1,69 @@
+using System.Data.SQLite;
+using System.Media;
+using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace garrero
+{
+    public partial class sayfa_2 : UserControl
+    {
+        public sayfa_2()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Accepts only digits and backspace (8), and inserts a comma after the third digit. For
+        /// example, with "452" typed, pressing 7 gives "452,7".
+        /// </summary>
+        private void vs_tb2_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            char b = e.KeyChar;
+            string a = vs_tb2.Text;
+            if (!(char.IsDigit(b) || b == 8))
+            {
+                // Swallows the key so the character never reaches the text box.
+                e.Handled = true;
+                SystemSounds.Beep.Play();
+            }
+            else
+            {
+                e.Handled = false;
+                // Checked before the key is applied, so at this point the length still excludes
+                // the pressed digit.
+                if (vs_tb2.TextLength == 3)
+                {
+                    if (b == 8)
+                    {
+                        e.Handled = false;
+                    }
+                    else
+                    {
+                        // Rewrites the text as the first three chars plus a comma. Handled stays
+                        // false, so the pressed digit is then appended after the comma.
+                        vs_tb2.Text = a.Substring(0, 3) + ",";
+                        // Replacing Text resets the caret to 0, so without this the digit would
+                        // land before the number.
+                        vs_tb2.SelectionStart = vs_tb2.Text.Length;
+                    }
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// Year field: only digits and backspace pass; MaxLength caps it at 4.
+        /// </summary>
+        private void vs_tb1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            char b = e.KeyChar;
+            if (!(char.IsDigit(b) || b == 8))
+            {
+                e.Handled = true;
+                SystemSounds.Beep.Play();
+            }
+            else e.Handled = false;
+        }
+    }
+    
+}
