@@ -13,7 +13,7 @@ namespace garrero
         public DataGridView dataGridView31;
         private Button button4;
 
-        SQLiteConnection bag = new SQLiteConnection("Data Source="+Application.StartupPath + "\\data.s3db");
+        SQLiteConnection bag = new SQLiteConnection("Data Source=" + System.IO.Path.Combine(Application.StartupPath, "data.s3db"));
 
         private IContainer components = null;
 

@@ -28,7 +28,7 @@ namespace garrero
 
 		public DataGridView data_s1_o1;
 
-		private SQLiteConnection bag = new SQLiteConnection("Data Source=" + Application.StartupPath + "\\data.s3db");
+		private SQLiteConnection bag = new SQLiteConnection("Data Source=" + System.IO.Path.Combine(Application.StartupPath, "data.s3db"));
 
 		private TextBox s4_tb1;
 

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace garrero.Tests
+{
+    /// <summary>
+    /// Gives each test a fresh copy of the shipped data.s3db and a shown main window, and answers
+    /// the message boxes that the jobs open, in order, keeping their texts.
+    /// </summary>
+    public abstract class Yardimci : IDisposable
+    {
+        static readonly string Veri = Path.Combine(Application.StartupPath, "data.s3db");
+
+        protected readonly sayfa_0 Pencere;
+        protected readonly List<string> Mesajlar = new List<string>();
+        readonly Queue<DialogResult> yanitlar = new Queue<DialogResult>();
+        readonly Timer zamanlayici = new Timer { Interval = 50 };
+
+        protected Yardimci()
+        {
+            File.Copy(Path.Combine(Application.StartupPath, "sablon.s3db"), Veri, true);
+            zamanlayici.Tick += Yanitla;
+            zamanlayici.Start();
+            Pencere = new sayfa_0();
+        }
+
+        protected void Goster()
+        {
+            Pencere.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>Presses a button by its Name, answering the boxes it opens with these.</summary>
+        protected void Bas(Control kok, string ad, params DialogResult[] cevaplar)
+        {
+            foreach (DialogResult c in cevaplar) yanitlar.Enqueue(c);
+            Bul<Button>(kok, ad).PerformClick();
+            Application.DoEvents();
+        }
+
+        protected static T Bul<T>(Control kok, string ad) where T : Control
+        {
+            return (T)kok.Controls.Find(ad, true)[0];
+        }
+
+        void Yanitla(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible) continue;
+                Mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f.DialogResult = yanitlar.Count > 0 ? yanitlar.Dequeue() : DialogResult.OK;
+                return;
+            }
+        }
+
+        protected static void Calistir(string sql, params object[] degerler)
+        {
+            using (SQLiteConnection bag = new SQLiteConnection("Data Source=" + Veri))
+            {
+                bag.Open();
+                SQLiteCommand komut = new SQLiteCommand(sql, bag);
+                for (int i = 0; i < degerler.Length; i++) komut.Parameters.AddWithValue("@p" + i, degerler[i]);
+                komut.ExecuteNonQuery();
+            }
+        }
+
+        protected static DataTable Sorgu(string sql)
+        {
+            DataTable tablo = new DataTable();
+            new SQLiteDataAdapter(sql, "Data Source=" + Veri).Fill(tablo);
+            return tablo;
+        }
+
+        public void Dispose()
+        {
+            zamanlayici.Dispose();
+            Pencere.Dispose();
+        }
+    }
+}
