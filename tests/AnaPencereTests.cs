@@ -12,10 +12,12 @@ namespace garrero.Tests
         }
 
         [Fact]
-        public void Acilis_taban_puanlarini_gosterir_ve_menu_sayfa_degistirir()
+        public void Menu_sayfa_degistirir_ve_taban_puanlarini_gosterir()
         {
             Calistir("INSERT INTO veritab2 VALUES(2022,'DGS','Örgün Öğretim',250.5)");
             Goster();
+            Assert.True(Bul<sayfa_1>(Pencere, "sayfa_11").Visible);
+            Bas(Pencere, "s0_bt2");
             sayfa_2 s2 = Bul<sayfa_2>(Pencere, "sayfa_21");
             Assert.True(s2.Visible);
             Assert.Equal(250.5, s2.dataGridView11.Rows[0].Cells["tabanpuan"].Value);

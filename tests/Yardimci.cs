@@ -46,6 +46,16 @@ namespace garrero.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Types keys into a box as the keyboard does, through its window procedure.</summary>
+        protected static void Yaz(TextBox kutu, string tuslar)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (char c in tuslar)
+            {
+                wndProc.Invoke(kutu, new object[] { Message.Create(kutu.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });
+            }
+        }
+
         protected static T Bul<T>(Control kok, string ad) where T : Control
         {
             return (T)kok.Controls.Find(ad, true)[0];

@@ -28,13 +28,31 @@ namespace garrero
         /// </summary>
         private void InitializeComponent()
         {
+            this.s0_bt1 = new System.Windows.Forms.Button();
             this.s0_bt2 = new System.Windows.Forms.Button();
             this.s0_bt3 = new System.Windows.Forms.Button();
             this.s0_bt4 = new System.Windows.Forms.Button();
+            this.s0_kaydet = new System.Windows.Forms.Button();
+            this.sayfa_11 = new garrero.sayfa_1();
             this.sayfa_21 = new garrero.sayfa_2();
             this.sayfa_31 = new garrero.sayfa_3();
             this.sayfa_41 = new garrero.sayfa_4();
             this.SuspendLayout();
+            // 
+            // s0_bt1
+            // 
+            this.s0_bt1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(114)))), ((int)(((byte)(188)))));
+            this.s0_bt1.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(114)))), ((int)(((byte)(188)))));
+            this.s0_bt1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.s0_bt1.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.s0_bt1.ForeColor = System.Drawing.Color.White;
+            this.s0_bt1.Location = new System.Drawing.Point(8, 5);
+            this.s0_bt1.Name = "s0_bt1";
+            this.s0_bt1.Size = new System.Drawing.Size(245, 35);
+            this.s0_bt1.TabIndex = 0;
+            this.s0_bt1.Text = "BAŞVURU GİRİŞİ";
+            this.s0_bt1.UseVisualStyleBackColor = false;
+            this.s0_bt1.Click += new System.EventHandler(this.s0_bt1_Click);
             // 
             // s0_bt2
             // 
@@ -81,6 +99,27 @@ namespace garrero
             this.s0_bt4.UseVisualStyleBackColor = false;
             this.s0_bt4.Click += new System.EventHandler(this.s0_bt4_Click);
             // 
+            // s0_kaydet
+            // 
+            this.s0_kaydet.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(158)))), ((int)(((byte)(73)))));
+            this.s0_kaydet.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(158)))), ((int)(((byte)(73)))));
+            this.s0_kaydet.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.s0_kaydet.Font = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.s0_kaydet.ForeColor = System.Drawing.Color.White;
+            this.s0_kaydet.Location = new System.Drawing.Point(796, 535);
+            this.s0_kaydet.Name = "s0_kaydet";
+            this.s0_kaydet.Size = new System.Drawing.Size(204, 35);
+            this.s0_kaydet.TabIndex = 8;
+            this.s0_kaydet.Text = "KAYDET";
+            this.s0_kaydet.UseVisualStyleBackColor = false;
+            this.s0_kaydet.Click += new System.EventHandler(this.s0_kaydet_Click);
+            // 
+            // sayfa_11
+            // 
+            this.sayfa_11.Location = new System.Drawing.Point(0, 45);
+            this.sayfa_11.Name = "sayfa_11";
+            this.sayfa_11.TabIndex = 4;
+            // 
             // sayfa_21
             // 
             this.sayfa_21.Location = new System.Drawing.Point(0, 45);
@@ -104,12 +143,15 @@ namespace garrero
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1020, 725);
+            this.Controls.Add(this.s0_kaydet);
             this.Controls.Add(this.sayfa_41);
             this.Controls.Add(this.sayfa_31);
             this.Controls.Add(this.sayfa_21);
+            this.Controls.Add(this.sayfa_11);
             this.Controls.Add(this.s0_bt4);
             this.Controls.Add(this.s0_bt3);
             this.Controls.Add(this.s0_bt2);
+            this.Controls.Add(this.s0_bt1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "sayfa_0";
@@ -122,9 +164,12 @@ namespace garrero
 
         #endregion
 
+        private System.Windows.Forms.Button s0_bt1;
         private System.Windows.Forms.Button s0_bt2;
         private System.Windows.Forms.Button s0_bt3;
         private System.Windows.Forms.Button s0_bt4;
+        private System.Windows.Forms.Button s0_kaydet;
+        private garrero.sayfa_1 sayfa_11;
         private garrero.sayfa_2 sayfa_21;
         private garrero.sayfa_3 sayfa_31;
         private garrero.sayfa_4 sayfa_41;

@@ -60,7 +60,7 @@ namespace garrero
             this.vs_tb1.Name = "vs_tb1";
             this.vs_tb1.Size = new System.Drawing.Size(200, 25);
             this.vs_tb1.TabIndex = 1;
-            this.vs_tb1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.vs_tb1_KeyPress);
+            this.vs_tb1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(vs_tb1_KeyPress);
             // 
             // vs_lb3
             // 
@@ -81,7 +81,7 @@ namespace garrero
             this.vs_tb2.Name = "vs_tb2";
             this.vs_tb2.Size = new System.Drawing.Size(200, 25);
             this.vs_tb2.TabIndex = 3;
-            this.vs_tb2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.vs_tb2_KeyPress);
+            this.vs_tb2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(vs_tb2_KeyPress);
             // 
             // vs_cb1
             // 

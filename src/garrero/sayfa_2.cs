@@ -14,10 +14,12 @@ namespace garrero
 
         /// <summary>
         /// Accepts only digits and backspace (8), and inserts a comma after the third digit. For
-        /// example, with "452" typed, pressing 7 gives "452,7".
+        /// example, with "452" typed, pressing 7 gives "452,7". Serves every score box (sayfa_1's
+        /// too), acting on the box that sent the key.
         /// </summary>
-        private void vs_tb2_KeyPress(object sender, KeyPressEventArgs e)
+        internal static void vs_tb2_KeyPress(object sender, KeyPressEventArgs e)
         {
+            TextBox vs_tb2 = (TextBox)sender;
             char b = e.KeyChar;
             string a = vs_tb2.Text;
             if (!(char.IsDigit(b) || b == 8))
@@ -52,9 +54,10 @@ namespace garrero
         }
 
         /// <summary>
-        /// Year field: only digits and backspace pass; MaxLength caps it at 4.
+        /// Year field: only digits and backspace pass; MaxLength caps it at 4. sayfa_1's digit-only
+        /// fields use it too.
         /// </summary>
-        private void vs_tb1_KeyPress(object sender, KeyPressEventArgs e)
+        internal static void vs_tb1_KeyPress(object sender, KeyPressEventArgs e)
         {
             char b = e.KeyChar;
             if (!(char.IsDigit(b) || b == 8))
