@@ -17,6 +17,9 @@ namespace garrero
         public sayfa_0()
         {
             InitializeComponent();
+            // The Excel sheet's title and signer, which a user can change in garrero.exe.config.
+            sayfa_41.label1.Text = Properties.Settings.Default.baslik;
+            sayfa_41.label2.Text = Properties.Settings.Default.imza;
         }
 
         private void sayfa_0_Load(object sender, EventArgs e)

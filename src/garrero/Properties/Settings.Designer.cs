@@ -12,5 +12,23 @@ namespace garrero.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Yatay Geçiş Başvuruları Değerlendirme Sonuçları")]
+        public string baslik {
+            get {
+                return ((string)(this["baslik"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string imza {
+            get {
+                return ((string)(this["imza"]));
+            }
+        }
     }
 }
