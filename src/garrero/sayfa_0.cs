@@ -1,7 +1,7 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Data.SQLite;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace garrero
@@ -72,7 +72,7 @@ namespace garrero
         {
             sayfa_goster(sayfa_41);
         }
-    
+
         /// <summary>
         /// Saves the fields of the page that is shown, in the order of the INSERT's columns: a
         /// base score into veritab2 from sayfa_2, or an applicant into [Table] from sayfa_1.
