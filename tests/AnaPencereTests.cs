@@ -6,15 +6,10 @@ namespace garrero.Tests
 {
     public class AnaPencereTests : Yardimci
     {
-        static void Basvuru(string adsoyad, string tcno)
-        {
-            Calistir("INSERT INTO [Table](adsoyad,tcno,puanyili,puanturu,puani,ogretimturu,hzrlkdurumu,dondyil,dsplncezasi,ydilbelgesi,aciklama) VALUES(@p0,@p1,2022,'DGS',300,'Örgün Öğretim',0,0,'Yok','Var','')", adsoyad, tcno);
-        }
-
         [Fact]
         public void Menu_sayfa_degistirir_ve_taban_puanlarini_gosterir()
         {
-            Calistir("INSERT INTO veritab2 VALUES(2022,'DGS','Örgün Öğretim',250.5)");
+            Taban(2022, "DGS", "Örgün Öğretim", 250.5);
             Goster();
             Assert.True(Bul<sayfa_1>(Pencere, "sayfa_11").Visible);
             Bas(Pencere, "s0_bt2");
@@ -30,8 +25,8 @@ namespace garrero.Tests
         [Fact]
         public void Basvurular_listelenir_ve_secilen_silinir()
         {
-            Basvuru("Ali Veli", "11111111111");
-            Basvuru("Ayşe Fatma", "22222222222");
+            Basvuru("11111111111", 2022, "DGS", 300, "Örgün Öğretim");
+            Basvuru("22222222222", 2022, "DGS", 300, "Örgün Öğretim");
             Goster();
             Bas(Pencere, "s0_bt3");
             sayfa_3 s3 = Bul<sayfa_3>(Pencere, "sayfa_31");
@@ -54,8 +49,8 @@ namespace garrero.Tests
         [Fact]
         public void Tum_basvurular_silinir()
         {
-            Basvuru("Ali Veli", "11111111111");
-            Basvuru("Ayşe Fatma", "22222222222");
+            Basvuru("11111111111", 2022, "DGS", 300, "Örgün Öğretim");
+            Basvuru("22222222222", 2022, "DGS", 300, "Örgün Öğretim");
             Goster();
             Bas(Pencere, "s0_bt3");
             sayfa_3 s3 = Bul<sayfa_3>(Pencere, "sayfa_31");

@@ -10,17 +10,6 @@ namespace garrero.Tests
     {
         static readonly int Yil = DateTime.Now.Year;
 
-        static void Basvuru(string tcno, int puanyili, string puanturu, double puani, string ogretimturu, int hzrlk = 0, int dondyil = 0, string disiplin = "Yok", int red = 0, string faciklama = null)
-        {
-            Calistir("INSERT INTO [Table](adsoyad,tcno,puanyili,puanturu,puani,ogretimturu,hzrlkdurumu,dondyil,dsplncezasi,ydilbelgesi,aciklama,red,faciklama) VALUES(@p0,@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'Var',@p8,@p9,@p10)",
-                tcno, puanyili, puanturu, puani, ogretimturu, hzrlk, dondyil, disiplin, "not " + tcno, red, faciklama);
-        }
-
-        static void Taban(int puanyili, string puanturu, string ogretimturu, double tabanpuan)
-        {
-            Calistir("INSERT INTO veritab2 VALUES(@p0,@p1,@p2,@p3)", puanyili, puanturu, ogretimturu, tabanpuan);
-        }
-
         sayfa_4 Degerlendirme()
         {
             Goster();
