@@ -55,6 +55,9 @@ namespace garrero.Tests
             Assert.Equal("Sıralama Esaslı Puan", liste.Columns[6].HeaderText);
             Assert.Equal("Yatay Geçiş Başvuruları Değerlendirme Sonuçları", s4.label1.Text);
             Assert.Equal("", s4.label2.Text);
+
+            Hesapla(s4, "10", "%30");
+            Assert.Equal(new object[] { "Yedek", "not o5" }, new[] { Satir("o5")["durum"], Satir("o5")["faciklama"] });
         }
 
         [Fact]
@@ -71,13 +74,14 @@ namespace garrero.Tests
             Basvuru("dusuk", Yil - 2, "DGS", 290, "Örgün Öğretim");
             Basvuru("red", Yil - 2, "DGS", 290, "Örgün Öğretim", disiplin: "Var", red: 1, faciklama: "Belge eksik.");
             Basvuru("sinif6", Yil - 5, "DGS", 400, "Örgün Öğretim");
+            Basvuru("tabansiz", Yil - 2, "MF4", 300, "İkinci Öğretim");
             Hesapla(Degerlendirme(), "10", "%50");
 
             DataRow sinif1 = Satir("sinif1");
             Assert.Equal(new object[] { 1L, 300.0, 0.3333, "Asil" }, new[] { sinif1["sinif"], sinif1["tabanpuan"], sinif1["s_e_puan"], sinif1["durum"] });
             Assert.Equal(new object[] { 3L, 200.0, 15.0 }, new[] { Satir("mf4")["sinif"], Satir("mf4")["tabanpuan"], Satir("mf4")["s_e_puan"] });
             Assert.Equal(10.0, Satir("ikinci")["s_e_puan"]);
-            foreach (var (tcno, neden, kod) in new[] { ("disiplin", "Disiplin cezası olduğu için değerlendirme dışı.", "CAZ"), ("dusuk", "Öğrencinin taban puanı yetersiz.", "CAZ"), ("red", "Belge eksik.", "CAZ"), ("sinif6", "not sinif6", "EAZ") })
+            foreach (var (tcno, neden, kod) in new[] { ("disiplin", "Disiplin cezası olduğu için değerlendirme dışı.", "CAZ"), ("dusuk", "Öğrencinin taban puanı yetersiz.", "CAZ"), ("red", "Belge eksik.", "CAZ"), ("sinif6", "not sinif6", "EAZ"), ("tabansiz", "not tabansiz", "CBZ") })
             {
                 DataRow r = Satir(tcno);
                 Assert.Equal(new object[] { "Değerlendirme Dışı", neden, kod }, new[] { r["durum"], r["faciklama"], r["siralamakodu"] });

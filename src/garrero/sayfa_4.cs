@@ -77,7 +77,8 @@ namespace garrero
 				// dondyil, values 2 and 3 both subtract 1.
 				SQLiteCommand sQLiteCommand = new SQLiteCommand("UPDATE [Table] SET sinif=('" + DateTime.Now.Year + "'-puanyili-(dondyil/2)-((dondyil/2)%1)-hzrlkdurumu+1)", bag);
 				// Base score comes from veritab2 and must match year, score type and study type.
-				// With no match, tabanpuan becomes NULL, and so does everything derived from it.
+				// With no match, tabanpuan becomes NULL, and so does s_e_puan, which puts the
+				// applicant out of evaluation below.
 				SQLiteCommand sQLiteCommand2 = new SQLiteCommand("UPDATE [Table] SET tabanpuan = (SELECT tabanpuan FROM veritab2 WHERE ([Table].puanyili = veritab2.puanyili) AND ([Table].puanturu = veritab2.puanturu) AND ([Table].ogretimturu = veritab2.ogretimturu))", bag);
 				// Percentage above the department base, to 4 places. For example, puani 330
 				// against tabanpuan 300 gives ((330/300)-1)*100 = 10.0000. A negative value means
@@ -85,11 +86,12 @@ namespace garrero
 				// above.
 				SQLiteCommand sQLiteCommand3 = new SQLiteCommand("UPDATE [Table] SET s_e_puan=round((((puani/tabanpuan)-1)*100),4)", bag);
 				// Depends on s_e_puan and sinif, so it must run after the three updates before it.
-				// Applicants rejected here are never ranked by the quota loop.
-				SQLiteCommand sQLiteCommand4 = new SQLiteCommand("UPDATE [Table] SET durum= CASE WHEN (dsplncezasi='Var' OR red=1 OR s_e_puan<0 OR sinif>4) THEN 'Değerlendirme Dışı' ELSE '' END", bag);
+				// Applicants rejected here, among them those with no base score, are never ranked by
+				// the quota loop.
+				SQLiteCommand sQLiteCommand4 = new SQLiteCommand("UPDATE [Table] SET durum= CASE WHEN (dsplncezasi='Var' OR red=1 OR s_e_puan<0 OR s_e_puan IS NULL OR sinif>4) THEN 'Değerlendirme Dışı' ELSE '' END", bag);
 				// A reason already stored for red=1 rows is kept. Otherwise discipline takes
-				// precedence over a low score.
-				SQLiteCommand sQLiteCommand5 = new SQLiteCommand("UPDATE [Table] SET faciklama= CASE WHEN(red=1)THEN faciklama WHEN (dsplncezasi='Var') THEN 'Disiplin cezası olduğu için değerlendirme dışı.'WHEN(s_e_puan<0) THEN 'Öğrencinin taban puanı yetersiz.'ELSE faciklama END", bag);
+				// precedence over a low score, and any other reason of an earlier run is cleared.
+				SQLiteCommand sQLiteCommand5 = new SQLiteCommand("UPDATE [Table] SET faciklama= CASE WHEN(red=1)THEN faciklama WHEN (dsplncezasi='Var') THEN 'Disiplin cezası olduğu için değerlendirme dışı.'WHEN(s_e_puan<0) THEN 'Öğrencinin taban puanı yetersiz.'ELSE NULL END", bag);
 				int[] array = new int[5] { 1, 2, 3, 4, 5 };
 				string[] array2 = new string[2] { "Örgün Öğretim", "İkinci Öğretim" };
 				bag.Open();
