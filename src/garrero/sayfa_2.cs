@@ -32,8 +32,9 @@ namespace garrero
             {
                 e.Handled = false;
                 // Checked before the key is applied, so at this point the length still excludes
-                // the pressed digit.
-                if (vs_tb2.TextLength == 3)
+                // the pressed digit. Only a digit typed at the end, with nothing selected, gets
+                // the comma.
+                if (vs_tb2.TextLength == 3 && vs_tb2.SelectionStart == 3)
                 {
                     if (b == 8)
                     {

@@ -599,6 +599,7 @@ namespace garrero
 				int num = 3;
 				for (int i = 0; i < 5; i++)
 				{
+					bool flag = false;
 					for (int j = 0; j < 2; j++)
 					{
 						if (i == 4)
@@ -639,12 +640,13 @@ namespace garrero
 							data_s1_o1.Columns[8].HeaderText = "Durum";
 							data_s1_o1.Columns[9].HeaderText = "Açıklama";
 						}
-						// Empty groups write nothing. The class heading is only written with the
-						// first study type, so a class with no Örgün rows gets no class heading.
+						// Empty groups write nothing. The class heading is written with the first
+						// study type that has rows.
 						if (data_s1_o1.Rows.Count != 0)
 						{
-							if (j == 0)
+							if (!flag)
 							{
+								flag = true;
 								startCell = worksheet.Cells[num, 1];
 								endCell = worksheet.Cells[num, 10];
 								Microsoft.Office.Interop.Excel.Range range2 = worksheet.get_Range(startCell, endCell);
@@ -739,7 +741,7 @@ namespace garrero
 										case 4:
 										case 5:
 										case 6:
-											range6.NumberFormat = "#0.0000";
+											range7.NumberFormat = "#0.0000";
 											range7.Cells.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 											range7.Cells.VerticalAlignment = XlVAlign.xlVAlignCenter;
 											break;
