@@ -15,9 +15,7 @@ namespace garrero
             // Must run before any window is created; WinForms throws once a control handle exists.
             Application.SetCompatibleTextRenderingDefault(false);
             // sayfa_0 is the main form, and closing it ends the message loop and the process.
-            Application.Run(new sayfa_0
-            {
-            });
+            Application.Run(new sayfa_0());
         }
     }
 }
