@@ -32,12 +32,12 @@ namespace garrero
             // CurrentRow is that row.
             if(dataGridView31.SelectedRows.Count > 0)
             {
-                DataTable secilen_satir = new DataTable();
+                DataTable tablo = new DataTable();
                 // The national ID is read from column index 1 of the current row, which is Tcno in
                 // the SELECT below; reordering that column list changes which value is deleted.
                 string DELETE_TC = dataGridView31.CurrentRow.Cells[1].Value.ToString();
 
-                DialogResult result1 = MessageBox.Show(DELETE_TC.ToString() + " TC nolu başvuru silinsin mi?", "", MessageBoxButtons.YesNo);
+                DialogResult result1 = MessageBox.Show(DELETE_TC + " TC nolu başvuru silinsin mi?", "", MessageBoxButtons.YesNo);
 
                 if (result1 == DialogResult.Yes)
                 {
@@ -55,14 +55,13 @@ namespace garrero
                         return;
                     }
                     bag.Close();
-                    secilen_satir.Clear();
 
                     // Reloads from the database after closing the connection; the adapter opens
                     // and closes it itself.
                     SQLiteDataAdapter adapter = new SQLiteDataAdapter("SELECT adsoyad,Tcno,puanyili,puanturu,puani,ogretimturu,hzrlkdurumu,dondyil,dsplncezasi,ydilbelgesi,aciklama FROM [Table]", bag);
-                    adapter.Fill(secilen_satir);
+                    adapter.Fill(tablo);
 
-                    dataGridView31.DataSource = secilen_satir;
+                    dataGridView31.DataSource = tablo;
                 }
                 else if(result1 == DialogResult.No){try { bag.Close(); } catch { } }
             }
@@ -76,7 +75,7 @@ namespace garrero
         /// </summary>
         private void button4_Click(object sender, EventArgs e)
         {
-            DataTable secilen_satir = new DataTable();
+            DataTable tablo = new DataTable();
             DialogResult result0 = MessageBox.Show("Tüm Başvuruları silmek istediğinize eminmisiniz?", "", MessageBoxButtons.YesNo);
 
 
@@ -93,12 +92,11 @@ namespace garrero
                     return;
                 }
                 bag.Close();
-                secilen_satir.Clear();
 
                 SQLiteDataAdapter adapter = new SQLiteDataAdapter("SELECT adsoyad,Tcno,puanyili,puanturu,puani,ogretimturu,hzrlkdurumu,dondyil,dsplncezasi,ydilbelgesi,aciklama FROM [Table]", bag);
-                adapter.Fill(secilen_satir);
+                adapter.Fill(tablo);
 
-                dataGridView31.DataSource = secilen_satir;
+                dataGridView31.DataSource = tablo;
             }
             else if (result0 == DialogResult.No) { try { bag.Close(); } catch { } }
         }
