@@ -56,7 +56,7 @@ namespace garrero
 		private void button2_Click(object sender, EventArgs e)
 		{
 			progressBar1.Value = 0;
-			// The percentage box must start with '%'. The digits after it are parsed at num2
+			// The percentage box must start with '%'. The digits after it are parsed at yuzde
 			// below.
 			if (textBox1.TextLength != 0 && textBox1.Text.Substring(0, 1) != "%")
 			{
@@ -92,8 +92,8 @@ namespace garrero
 				// A reason already stored for red=1 rows is kept. Otherwise discipline takes
 				// precedence over a low score, and any other reason of an earlier run is cleared.
 				SQLiteCommand sQLiteCommand5 = new SQLiteCommand("UPDATE [Table] SET faciklama= CASE WHEN(red=1)THEN faciklama WHEN (dsplncezasi='Var') THEN 'Disiplin cezası olduğu için değerlendirme dışı.'WHEN(s_e_puan<0) THEN 'Öğrencinin taban puanı yetersiz.'ELSE NULL END", bag);
-				int[] array = new int[5] { 1, 2, 3, 4, 5 };
-				string[] array2 = new string[2] { "Örgün Öğretim", "İkinci Öğretim" };
+				int[] siniflar = new int[5] { 1, 2, 3, 4, 5 };
+				string[] ogretim_turleri = new string[2] { "Örgün Öğretim", "İkinci Öğretim" };
 				bag.Open();
 				try
 				{
@@ -117,13 +117,13 @@ namespace garrero
 				}
 				// Both fields only ever receive digits through their KeyPress handlers, so
 				// int.Parse sees a plain number.
-				double num = int.Parse(s4_tb1.Text);
-				double num2 = int.Parse(textBox1.Text.Substring(1, textBox1.Text.Length - 1));
+				double kontenjan = int.Parse(s4_tb1.Text);
+				double yuzde = int.Parse(textBox1.Text.Substring(1, textBox1.Text.Length - 1));
 				// Number of principal places per group. For example, a quota of 40 at %15 gives
 				// 40*15/100 = 6. Math.Round rounds halves to even, so 2.5 becomes 2. The same
 				// count applies to every class and study-type group.
-				double num3 = Math.Round(num * num2 / 100.0);
-				MessageBox.Show(num3.ToString() + " Kişi asil olarak seçilecektir.");
+				double asil_sayisi = Math.Round(kontenjan * yuzde / 100.0);
+				MessageBox.Show(asil_sayisi.ToString() + " Kişi asil olarak seçilecektir.");
 				data_s1_o1.Refresh();
 				bag.Close();
 				bag.Open();
@@ -133,11 +133,11 @@ namespace garrero
 				{
 					for (int j = 0; j < 2; j++)
 					{
-						if (progressBar1.Value < 100)
+						if (progressBar1.Value < progressBar1.Maximum)
 						{
 							progressBar1.PerformStep();
 						}
-						SQLiteCommand sQLiteCommand6 = new SQLiteCommand("INSERT INTO [veritab2yan] (tcno,s_e_puan,durum) SELECT tcno,s_e_puan,durum FROM [Table] WHERE [Table].sinif='" + array[i] + "' AND [Table].ogretimturu='" + array2[j] + "' AND [Table].durum<>'Değerlendirme Dışı'", bag);
+						SQLiteCommand sQLiteCommand6 = new SQLiteCommand("INSERT INTO [veritab2yan] (tcno,s_e_puan,durum) SELECT tcno,s_e_puan,durum FROM [Table] WHERE [Table].sinif='" + siniflar[i] + "' AND [Table].ogretimturu='" + ogretim_turleri[j] + "' AND [Table].durum<>'Değerlendirme Dışı'", bag);
 						SQLiteCommand sQLiteCommand7 = new SQLiteCommand("DELETE FROM [veritab2yan]", bag);
 						try
 						{
@@ -146,7 +146,6 @@ namespace garrero
 							sQLiteCommand7.ExecuteNonQuery();
 							sQLiteCommand6.ExecuteNonQuery();
 							DataTable dataTable = new DataTable();
-							dataTable.Clear();
 							SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter("SELECT tcno,s_e_puan FROM [veritab2yan] ORDER BY s_e_puan DESC", bag);
 							sQLiteDataAdapter.Fill(dataTable);
 							data_s1_o1.Refresh();
@@ -165,19 +164,19 @@ namespace garrero
 							return;
 						}
 						// Rows come from the grid, which was filled in descending s_e_puan order.
-						// The first num3 rows become Asil, the next num3 become Yedek, and the
+						// The first asil_sayisi rows become Asil, as many again become Yedek, and the
 						// rest become Kontenjan Dışı. The order among equal scores is whatever
 						// SQLite returns.
 						int rowCount = data_s1_o1.RowCount;
 						for (int k = 0; k < rowCount; k++)
 						{
-							string value = data_s1_o1.Rows[k].Cells[0].Value.ToString();
-							if (k < num3)
+							string tcno = data_s1_o1.Rows[k].Cells[0].Value.ToString();
+							if (k < asil_sayisi)
 							{
 								try
 								{
 									SQLiteCommand sQLiteCommand8 = new SQLiteCommand("UPDATE [veritab2yan] SET durum= CASE WHEN (tcno=@tcno ) THEN 'Asil' ELSE durum END", bag);
-									sQLiteCommand8.Parameters.AddWithValue("@tcno", value);
+									sQLiteCommand8.Parameters.AddWithValue("@tcno", tcno);
 									sQLiteCommand8.ExecuteNonQuery();
 								}
 								catch
@@ -194,12 +193,12 @@ namespace garrero
 								}
 								continue;
 							}
-							if (k < num3 * 2.0)
+							if (k < asil_sayisi * 2.0)
 							{
 								try
 								{
 									SQLiteCommand sQLiteCommand8 = new SQLiteCommand("UPDATE [veritab2yan] SET durum= CASE WHEN (tcno=@tcno ) THEN 'Yedek' ELSE durum END", bag);
-									sQLiteCommand8.Parameters.AddWithValue("@tcno", value);
+									sQLiteCommand8.Parameters.AddWithValue("@tcno", tcno);
 									sQLiteCommand8.ExecuteNonQuery();
 								}
 								catch
@@ -219,7 +218,7 @@ namespace garrero
 							try
 							{
 								SQLiteCommand sQLiteCommand8 = new SQLiteCommand("UPDATE [veritab2yan] SET durum= CASE WHEN (tcno=@tcno ) THEN 'Kontenjan Dışı' ELSE durum END", bag);
-								sQLiteCommand8.Parameters.AddWithValue("@tcno", value);
+								sQLiteCommand8.Parameters.AddWithValue("@tcno", tcno);
 								sQLiteCommand8.ExecuteNonQuery();
 							}
 							catch
@@ -268,40 +267,40 @@ namespace garrero
 				{
 					for (int m = 0; m < 2; m++)
 					{
-						string text = "";
+						string kod = "";
 						if (l == 0)
 						{
-							text = "A";
+							kod = "A";
 						}
 						else if (l == 1)
 						{
-							text = "B";
+							kod = "B";
 						}
 						else if (l == 2)
 						{
-							text = "C";
+							kod = "C";
 						}
 						else if (l == 3)
 						{
-							text = "D";
+							kod = "D";
 						}
 						else if (l == 4)
 						{
-							text = "E";
+							kod = "E";
 						}
 						if (m == 0)
 						{
-							text += "A";
+							kod += "A";
 						}
 						else if (m == 1)
 						{
-							text += "B";
+							kod += "B";
 						}
-						string text2 = text + "A";
-						string text3 = text + "B";
-						string text4 = text + "C";
-						string text5 = text + "Z";
-						if (progressBar1.Value < 100)
+						string asil_kodu = kod + "A";
+						string yedek_kodu = kod + "B";
+						string kontenjan_disi_kodu = kod + "C";
+						string degerlendirme_disi_kodu = kod + "Z";
+						if (progressBar1.Value < progressBar1.Maximum)
 						{
 							progressBar1.PerformStep();
 						}
@@ -309,8 +308,8 @@ namespace garrero
 						// The last band uses sinif>=5, so every higher year falls into one list.
 						if (l == 4)
 						{
-							sQLiteCommand9 = new SQLiteCommand("UPDATE [Table] SET siralamakodu= CASE WHEN (sinif>='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Asil')THEN '" + text2 + "'WHEN (sinif>='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Yedek')THEN '" + text3 + "'WHEN (sinif>='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Değerlendirme Dışı')THEN '" + text5 + "' WHEN (sinif>='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Kontenjan Dışı')THEN '" + text4 + "' ELSE siralamakodu END", bag);
-							SQLiteCommand sQLiteCommand10 = new SQLiteCommand("INSERT INTO [veritab2yan] (tcno,s_e_puan,durum,siralamakodu) SELECT tcno,s_e_puan,durum,siralamakodu FROM [Table] WHERE sinif>='" + array[l] + "' AND ogretimturu='" + array2[m] + "'", bag);
+							sQLiteCommand9 = new SQLiteCommand("UPDATE [Table] SET siralamakodu= CASE WHEN (sinif>='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Asil')THEN '" + asil_kodu + "'WHEN (sinif>='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Yedek')THEN '" + yedek_kodu + "'WHEN (sinif>='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Değerlendirme Dışı')THEN '" + degerlendirme_disi_kodu + "' WHEN (sinif>='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Kontenjan Dışı')THEN '" + kontenjan_disi_kodu + "' ELSE siralamakodu END", bag);
+							SQLiteCommand sQLiteCommand10 = new SQLiteCommand("INSERT INTO [veritab2yan] (tcno,s_e_puan,durum,siralamakodu) SELECT tcno,s_e_puan,durum,siralamakodu FROM [Table] WHERE sinif>='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "'", bag);
 							SQLiteCommand sQLiteCommand11 = new SQLiteCommand("DELETE FROM [veritab2yan]", bag);
 							try
 							{
@@ -320,7 +319,6 @@ namespace garrero
 								sQLiteCommand11.ExecuteNonQuery();
 								sQLiteCommand10.ExecuteNonQuery();
 								DataTable dataTable2 = new DataTable();
-								dataTable2.Clear();
 								SQLiteDataAdapter sQLiteDataAdapter2 = new SQLiteDataAdapter("SELECT tcno,s_e_puan,durum,siralamakodu,siralama FROM [veritab2yan] ORDER BY siralamakodu ASC, s_e_puan DESC", bag);
 								sQLiteDataAdapter2.Fill(dataTable2);
 								data_s1_o1.DataSource = dataTable2;
@@ -342,14 +340,13 @@ namespace garrero
 						{
 							try
 							{
-								sQLiteCommand9 = new SQLiteCommand("UPDATE [Table] SET siralamakodu= CASE WHEN (sinif='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Asil')THEN '" + text2 + "'WHEN (sinif='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Yedek')THEN '" + text3 + "'WHEN (sinif='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Değerlendirme Dışı')THEN '" + text5 + "' WHEN (sinif='" + array[l] + "' AND ogretimturu='" + array2[m] + "' AND durum='Kontenjan Dışı')THEN '" + text4 + "' ELSE siralamakodu END", bag);
-								SQLiteCommand sQLiteCommand12 = new SQLiteCommand("INSERT INTO [veritab2yan] (tcno,s_e_puan,durum,siralamakodu) SELECT tcno,s_e_puan,durum,siralamakodu FROM [Table] WHERE sinif='" + array[l] + "' AND ogretimturu='" + array2[m] + "'", bag);
+								sQLiteCommand9 = new SQLiteCommand("UPDATE [Table] SET siralamakodu= CASE WHEN (sinif='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Asil')THEN '" + asil_kodu + "'WHEN (sinif='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Yedek')THEN '" + yedek_kodu + "'WHEN (sinif='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Değerlendirme Dışı')THEN '" + degerlendirme_disi_kodu + "' WHEN (sinif='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "' AND durum='Kontenjan Dışı')THEN '" + kontenjan_disi_kodu + "' ELSE siralamakodu END", bag);
+								SQLiteCommand sQLiteCommand12 = new SQLiteCommand("INSERT INTO [veritab2yan] (tcno,s_e_puan,durum,siralamakodu) SELECT tcno,s_e_puan,durum,siralamakodu FROM [Table] WHERE sinif='" + siniflar[l] + "' AND ogretimturu='" + ogretim_turleri[m] + "'", bag);
 								SQLiteCommand sQLiteCommand13 = new SQLiteCommand("DELETE FROM [veritab2yan]", bag);
 								sQLiteCommand9.ExecuteNonQuery();
 								sQLiteCommand13.ExecuteNonQuery();
 								sQLiteCommand12.ExecuteNonQuery();
 								DataTable dataTable3 = new DataTable();
-								dataTable3.Clear();
 								SQLiteDataAdapter sQLiteDataAdapter3 = new SQLiteDataAdapter("SELECT tcno,s_e_puan,durum,siralamakodu,siralama FROM [veritab2yan] ORDER BY siralamakodu ASC, s_e_puan DESC", bag);
 								sQLiteDataAdapter3.Fill(dataTable3);
 								data_s1_o1.DataSource = dataTable3;
@@ -369,19 +366,19 @@ namespace garrero
 						}
 						// siralama runs from 1 within each band and study type, following the sort
 						// code and then the score.
-						int rowCount2 = data_s1_o1.RowCount;
-						int num4 = 1;
-						for (int n = 0; n < rowCount2; n++)
+						int rowCount = data_s1_o1.RowCount;
+						int sira = 1;
+						for (int n = 0; n < rowCount; n++)
 						{
-							string value2 = data_s1_o1.Rows[n].Cells[0].Value.ToString();
+							string tcno = data_s1_o1.Rows[n].Cells[0].Value.ToString();
 							// Cell 4 is the siralama column of the scratch query.
-							data_s1_o1.Rows[n].Cells[4].Value = num4.ToString();
+							data_s1_o1.Rows[n].Cells[4].Value = sira.ToString();
 							try
 							{
-								SQLiteCommand sQLiteCommand14 = new SQLiteCommand("UPDATE [veritab2yan] SET siralama= CASE WHEN (tcno=@tcno ) THEN '" + num4.ToString() + "' ELSE siralama END", bag);
-								sQLiteCommand14.Parameters.AddWithValue("@tcno", value2);
+								SQLiteCommand sQLiteCommand14 = new SQLiteCommand("UPDATE [veritab2yan] SET siralama= CASE WHEN (tcno=@tcno ) THEN '" + sira.ToString() + "' ELSE siralama END", bag);
+								sQLiteCommand14.Parameters.AddWithValue("@tcno", tcno);
 								sQLiteCommand14.ExecuteNonQuery();
-								num4++;
+								sira++;
 							}
 							catch
 							{
@@ -454,12 +451,11 @@ namespace garrero
 				}
 				// The two passes advance by 18 steps of 5, reaching 90, so the bar is topped up
 				// here.
-				if (progressBar1.Value != 100)
+				if (progressBar1.Value != progressBar1.Maximum)
 				{
-					progressBar1.Value = 100;
+					progressBar1.Value = progressBar1.Maximum;
 				}
 				DataTable dataTable4 = new DataTable();
-				dataTable4.Clear();
 				// Sorting by sort code and then rank reproduces the per-class, per-type lists in
 				// one grid.
 				SQLiteDataAdapter sQLiteDataAdapter4 = new SQLiteDataAdapter("SELECT siralama,adsoyad,puanyili,puanturu,puani,tabanpuan,s_e_puan,ydilbelgesi,durum,faciklama FROM [Table] ORDER BY siralamakodu ASC, siralama ASC", bag);
