@@ -567,22 +567,21 @@ namespace garrero
 		private void button1_Click(object sender, EventArgs e)
 		{
 			progressBar1.Value = 0;
-			int[] array = new int[5] { 1, 2, 3, 4, 5 };
-			string[] array2 = new string[2] { "Örgün Öğretim", "İkinci Öğretim" };
+			int[] siniflar = new int[5] { 1, 2, 3, 4, 5 };
+			string[] ogretim_turleri = new string[2] { "Örgün Öğretim", "İkinci Öğretim" };
 			try
 			{
 				// Excel is created late-bound by class id and kept hidden until the sheet is
 				// complete.
 				Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Marshal.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
 				application.Visible = false;
-				object reference = Type.Missing;
-				Workbook workbook = application.Workbooks.Add(reference);
+				Workbook workbook = application.Workbooks.Add(Type.Missing);
 				Microsoft.Office.Interop.Excel.Worksheet worksheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[1];
 				Microsoft.Office.Interop.Excel.Range startCell = worksheet.Cells[2, 1];
 				Microsoft.Office.Interop.Excel.Range endCell = worksheet.Cells[2, 10];
 				Microsoft.Office.Interop.Excel.Range range = worksheet.get_Range(startCell, endCell);
 				range.Merge(Type.Missing);
-				range.Value2 = label1.Text.ToString();
+				range.Value2 = label1.Text;
 				range.EntireRow.Font.Bold = true;
 				range.Interior.Color = Color.FromArgb(217, 217, 217);
 				Borders borders = range.Borders;
@@ -591,18 +590,17 @@ namespace garrero
 				range.Cells.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 				range.Cells.VerticalAlignment = XlVAlign.xlVAlignCenter;
 				range.RowHeight = 32;
-				// num is the next free sheet row. It advances after every heading and data row.
-				int num = 3;
+				// satir is the next free sheet row. It advances after every heading and data row.
+				int satir = 3;
 				for (int i = 0; i < 5; i++)
 				{
-					bool flag = false;
+					bool sinif_basligi_yazildi = false;
 					for (int j = 0; j < 2; j++)
 					{
 						if (i == 4)
 						{
 							DataTable dataTable = new DataTable();
-							dataTable.Clear();
-							SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter("SELECT siralama,adsoyad,puanyili,puanturu,puani,tabanpuan,s_e_puan,ydilbelgesi,durum,faciklama FROM [Table] WHERE(sinif>='" + array[i] + "' AND ogretimturu='" + array2[j] + "') ORDER BY siralamakodu ASC, siralama ASC", bag);
+							SQLiteDataAdapter sQLiteDataAdapter = new SQLiteDataAdapter("SELECT siralama,adsoyad,puanyili,puanturu,puani,tabanpuan,s_e_puan,ydilbelgesi,durum,faciklama FROM [Table] WHERE(sinif>='" + siniflar[i] + "' AND ogretimturu='" + ogretim_turleri[j] + "') ORDER BY siralamakodu ASC, siralama ASC", bag);
 							data_s1_o1.Refresh();
 							sQLiteDataAdapter.Fill(dataTable);
 							data_s1_o1.DataSource = dataTable;
@@ -620,8 +618,7 @@ namespace garrero
 						else
 						{
 							DataTable dataTable2 = new DataTable();
-							dataTable2.Clear();
-							SQLiteDataAdapter sQLiteDataAdapter2 = new SQLiteDataAdapter("SELECT siralama,adsoyad,puanyili,puanturu,puani,tabanpuan,s_e_puan,ydilbelgesi,durum,faciklama FROM [Table] WHERE(sinif='" + array[i] + "' AND ogretimturu='" + array2[j] + "') ORDER BY siralamakodu ASC, siralama ASC", bag);
+							SQLiteDataAdapter sQLiteDataAdapter2 = new SQLiteDataAdapter("SELECT siralama,adsoyad,puanyili,puanturu,puani,tabanpuan,s_e_puan,ydilbelgesi,durum,faciklama FROM [Table] WHERE(sinif='" + siniflar[i] + "' AND ogretimturu='" + ogretim_turleri[j] + "') ORDER BY siralamakodu ASC, siralama ASC", bag);
 							data_s1_o1.Refresh();
 							sQLiteDataAdapter2.Fill(dataTable2);
 							data_s1_o1.DataSource = dataTable2;
@@ -640,11 +637,11 @@ namespace garrero
 						// study type that has rows.
 						if (data_s1_o1.Rows.Count != 0)
 						{
-							if (!flag)
+							if (!sinif_basligi_yazildi)
 							{
-								flag = true;
-								startCell = worksheet.Cells[num, 1];
-								endCell = worksheet.Cells[num, 10];
+								sinif_basligi_yazildi = true;
+								startCell = worksheet.Cells[satir, 1];
+								endCell = worksheet.Cells[satir, 10];
 								Microsoft.Office.Interop.Excel.Range range2 = worksheet.get_Range(startCell, endCell);
 								range2.Merge(Type.Missing);
 								if (i == 4)
@@ -653,7 +650,7 @@ namespace garrero
 								}
 								else
 								{
-									range2.Value2 = array[i] + ". Sınıf";
+									range2.Value2 = siniflar[i] + ". Sınıf";
 								}
 								range2.Cells.HorizontalAlignment = XlHAlign.xlHAlignCenter;
 								range2.Cells.VerticalAlignment = XlVAlign.xlVAlignCenter;
@@ -662,13 +659,13 @@ namespace garrero
 								borders2.LineStyle = XlLineStyle.xlContinuous;
 								borders2.Weight = XlBorderWeight.xlMedium;
 								range2.RowHeight = 24;
-								num++;
+								satir++;
 								// The extra increment leaves one blank row under the class
 								// heading.
-								num++;
+								satir++;
 							}
-							startCell = worksheet.Cells[num, 1];
-							endCell = worksheet.Cells[num, 10];
+							startCell = worksheet.Cells[satir, 1];
+							endCell = worksheet.Cells[satir, 10];
 							Microsoft.Office.Interop.Excel.Range range3 = worksheet.get_Range(startCell, endCell);
 							range3.Merge(Type.Missing);
 							if (j == 0)
@@ -686,16 +683,16 @@ namespace garrero
 							Borders borders3 = range3.Borders;
 							borders3.LineStyle = XlLineStyle.xlContinuous;
 							borders3.Weight = XlBorderWeight.xlMedium;
-							num++;
-							startCell = worksheet.Cells[num, 1];
-							endCell = worksheet.Cells[num, 10];
+							satir++;
+							startCell = worksheet.Cells[satir, 1];
+							endCell = worksheet.Cells[satir, 10];
 							Microsoft.Office.Interop.Excel.Range range4 = worksheet.get_Range(startCell, endCell);
 							range4.Borders[XlBordersIndex.xlEdgeBottom].Weight = 3.0;
 							range4.Borders[XlBordersIndex.xlEdgeLeft].Weight = 3.0;
 							range4.Borders[XlBordersIndex.xlEdgeRight].Weight = 3.0;
 							for (int k = 0; k < data_s1_o1.Columns.Count; k++)
 							{
-								Microsoft.Office.Interop.Excel.Range range5 = worksheet.Cells[num, k + 1];
+								Microsoft.Office.Interop.Excel.Range range5 = worksheet.Cells[satir, k + 1];
 								range5.Value2 = data_s1_o1.Columns[k].HeaderText;
 								range5.EntireRow.Font.Bold = true;
 								// Columns 2, 3, 5 and 6 have long header texts, so they wrap and
@@ -713,22 +710,21 @@ namespace garrero
 								}
 								range5.RowHeight = 38.25;
 							}
-							num++;
-							int num2 = num;
-							int num3 = num;
-							int num4 = 0;
-							while (num4 < data_s1_o1.Rows.Count)
+							satir++;
+							int ilk_satir = satir;
+							int kayit = 0;
+							while (kayit < data_s1_o1.Rows.Count)
 							{
 								for (int l = 0; l < data_s1_o1.Columns.Count; l++)
 								{
-									Microsoft.Office.Interop.Excel.Range range6 = worksheet.Cells[num, l + 1];
-									range6.Value2 = data_s1_o1[l, num4].Value;
+									Microsoft.Office.Interop.Excel.Range range6 = worksheet.Cells[satir, l + 1];
+									range6.Value2 = data_s1_o1[l, kayit].Value;
 									// Alignment is applied once per column, over the whole block,
 									// when the last data row is written.
-									if (num4 == data_s1_o1.Rows.Count - 1)
+									if (kayit == data_s1_o1.Rows.Count - 1)
 									{
-										Microsoft.Office.Interop.Excel.Range startCell2 = worksheet.Cells[num3, l + 1];
-										Microsoft.Office.Interop.Excel.Range endCell2 = worksheet.Cells[num, l + 1];
+										Microsoft.Office.Interop.Excel.Range startCell2 = worksheet.Cells[ilk_satir, l + 1];
+										Microsoft.Office.Interop.Excel.Range endCell2 = worksheet.Cells[satir, l + 1];
 										Microsoft.Office.Interop.Excel.Range range7 = worksheet.get_Range(startCell2, endCell2);
 										// Columns 4-6 hold the scores and base score, shown with
 										// four decimals.
@@ -756,8 +752,8 @@ namespace garrero
 										}
 									}
 								}
-								num++;
-								num4++;
+								satir++;
+								kayit++;
 							}
 							// For the 5+ band, column 10 of its data rows is merged into one cell.
 							// Alerts are turned off during the merge so Excel does not prompt
@@ -765,9 +761,8 @@ namespace garrero
 							if (i == 4)
 							{
 								application.DisplayAlerts = false;
-								int num5 = num;
-								startCell = worksheet.Cells[num2, 10];
-								endCell = worksheet.Cells[num5 - 1, 10];
+								startCell = worksheet.Cells[ilk_satir, 10];
+								endCell = worksheet.Cells[satir - 1, 10];
 								range3 = worksheet.get_Range(startCell, endCell);
 								range3.Merge(Type.Missing);
 								range3.set_Value(Type.Missing, "YAZILACAK METİN.");
@@ -777,10 +772,10 @@ namespace garrero
 							}
 						}
 						// Two steps of 5 for each of the ten groups fill the bar to 100.
-						if (progressBar1.Value != 100)
+						if (progressBar1.Value != progressBar1.Maximum)
 						{
 							progressBar1.PerformStep();
-							if (progressBar1.Value != 100)
+							if (progressBar1.Value != progressBar1.Maximum)
 							{
 								progressBar1.PerformStep();
 							}
@@ -789,7 +784,7 @@ namespace garrero
 				}
 				// Outer border and white fill cover everything from row 3 to the last written row.
 				startCell = worksheet.Cells[3, 1];
-				endCell = worksheet.Cells[num - 1, 10];
+				endCell = worksheet.Cells[satir - 1, 10];
 				Microsoft.Office.Interop.Excel.Range range8 = worksheet.get_Range(startCell, endCell);
 				range8.Borders[XlBordersIndex.xlEdgeBottom].Weight = 3.0;
 				range8.Borders[XlBordersIndex.xlEdgeLeft].Weight = 3.0;
@@ -816,11 +811,11 @@ namespace garrero
 				range17.ColumnWidth = 19.57;
 				range18.ColumnWidth = 90.0;
 				// The signature goes in the first free row under the last list.
-				Microsoft.Office.Interop.Excel.Range range19 = worksheet.Cells[num, 10];
+				Microsoft.Office.Interop.Excel.Range range19 = worksheet.Cells[satir, 10];
 				range19.Value2 = "İmza: " + label2.Text;
-				if (progressBar1.Value != 100)
+				if (progressBar1.Value != progressBar1.Maximum)
 				{
-					progressBar1.Value = 100;
+					progressBar1.Value = progressBar1.Maximum;
 				}
 				application.Visible = true;
 			}
