@@ -19,10 +19,10 @@ namespace garrero
         /// </summary>
         internal static void vs_tb2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox vs_tb2 = (TextBox)sender;
-            char b = e.KeyChar;
-            string a = vs_tb2.Text;
-            if (!(char.IsDigit(b) || b == 8))
+            TextBox kutu = (TextBox)sender;
+            char tus = e.KeyChar;
+            string metin = kutu.Text;
+            if (!(char.IsDigit(tus) || tus == 8))
             {
                 // Swallows the key so the character never reaches the text box.
                 e.Handled = true;
@@ -34,9 +34,9 @@ namespace garrero
                 // Checked before the key is applied, so at this point the length still excludes
                 // the pressed digit. Only a digit typed at the end, with nothing selected, gets
                 // the comma.
-                if (vs_tb2.TextLength == 3 && vs_tb2.SelectionStart == 3)
+                if (kutu.TextLength == 3 && kutu.SelectionStart == 3)
                 {
-                    if (b == 8)
+                    if (tus == 8)
                     {
                         e.Handled = false;
                     }
@@ -44,10 +44,10 @@ namespace garrero
                     {
                         // Rewrites the text as the first three chars plus a comma. Handled stays
                         // false, so the pressed digit is then appended after the comma.
-                        vs_tb2.Text = a.Substring(0, 3) + ",";
+                        kutu.Text = metin.Substring(0, 3) + ",";
                         // Replacing Text resets the caret to 0, so without this the digit would
                         // land before the number.
-                        vs_tb2.SelectionStart = vs_tb2.Text.Length;
+                        kutu.SelectionStart = kutu.Text.Length;
                     }
                 }
             }
@@ -60,8 +60,8 @@ namespace garrero
         /// </summary>
         internal static void vs_tb1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char b = e.KeyChar;
-            if (!(char.IsDigit(b) || b == 8))
+            char tus = e.KeyChar;
+            if (!(char.IsDigit(tus) || tus == 8))
             {
                 e.Handled = true;
                 SystemSounds.Beep.Play();
